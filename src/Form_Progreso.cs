@@ -85,7 +85,7 @@ namespace InstaladorSoltenix
 
         private void ComenzarDescarga()
         {
-            var url = "https://www.lanverix.example/soltenix_server/" + _datos.servidorDescarga + "/" + _datos.versionDescargada + ".zip";
+            var url = System.Configuration.ConfigurationManager.AppSettings["urlServidor"] + _datos.servidorDescarga + "/" + _datos.versionDescargada + ".zip";
 
             HttpWebResponse resp = null;
             var req = (HttpWebRequest)WebRequest.Create(url);
@@ -157,7 +157,7 @@ namespace InstaladorSoltenix
                 }
                 else
                 {
-                    var url = "https://www.lanverix.example/soltenix_server/" + _datos.servidorDescarga + "/" + _datos.versionDescargada + ".zip";
+                    var url = System.Configuration.ConfigurationManager.AppSettings["urlServidor"] + _datos.servidorDescarga + "/" + _datos.versionDescargada + ".zip";
                     Descargar(_datos.rutaDeInstalacion + _datos.versionDescargada + ".zip", url);
                 }
             }
