@@ -18,10 +18,10 @@ claves="$MONO_REGISTRY_PATH/LocalMachine/software/microsoft/windows/currentversi
 mkdir -p "$claves/app paths" "$claves/uninstall" "$HOME/Desktop"
 
 paquete=$entorno/paquete
-mkdir -p "$paquete/SOLTENIX_Data/StreamingAssets" "$SERVIDOR_DIR/$(valor servidorDescarga)"
+zip=$SERVIDOR_DIR/$(valor servidorDescarga)/$(valor versionDescargada).zip
+mkdir -p "$paquete/SOLTENIX_Data/StreamingAssets" "$(dirname "$zip")"
 : > "$paquete/SOLTENIX.exe"; : > "$paquete/uninstall.exe"; : > "$paquete/SOLTENIX_Data/StreamingAssets/DocumentICO.ico"
-rm -f "$SERVIDOR_DIR/$(valor servidorDescarga)/$(valor versionDescargada).zip"
-(cd "$paquete" && python3 -m zipfile -c "$SERVIDOR_DIR/$(valor servidorDescarga)/$(valor versionDescargada).zip" .)
+(cd "$paquete" && python3 -m zipfile -c "$zip" .)
 
 for a in "$@"; do
   case $a in *.exe) printf '<appSettings>\n  <add key="urlServidor" value="http://127.0.0.1:%s/" />\n</appSettings>\n' "$PUERTO" > "$(dirname "$a")/Servidor.config" ;; esac
