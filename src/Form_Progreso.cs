@@ -144,9 +144,11 @@ namespace InstaladorSoltenix
 
         void Completed(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            ((WebClient)sender).Dispose();
+
             if (!e.Cancelled)
             {
-                if (lab_progreso.Text == "100%")
+                if (e.Error == null)
                 {
                     textBox_Progreso.Text += "Descarga Completa.\r\n";
                     textBox_Progreso.Text += "\r\n";
@@ -157,8 +159,11 @@ namespace InstaladorSoltenix
                 }
                 else
                 {
-                    var url = System.Configuration.ConfigurationManager.AppSettings["urlServidor"] + _datos.servidorDescarga + "/" + _datos.versionDescargada + ".zip";
-                    Descargar(_datos.rutaDeInstalacion + _datos.versionDescargada + ".zip", url);
+                    MessageBox.Show("No pudimos Descargar " + _datos.versionDescargada + ".zip", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    textBox_Progreso.Text = "No pudimos Descargar " + _datos.versionDescargada + ".zip";
+                    textBox_Progreso.Select(textBox_Progreso.Text.Length, 0);
+                    progressBarDescarga.Value = progressBarDescarga.Minimum;
+                    lab_progreso.Text = "0%";
                 }
             }
             else
@@ -245,7 +250,7 @@ namespace InstaladorSoltenix
             subReg4.SetValue("ApplicationDescription", "Analizador de Legibilidad en Espacios Urbanos");
             subReg4.SetValue("ApplicationName", "SOLTENIX");
             subReg4.SetValue("InstallPath", rutaDeInstalacion);
-            subReg4.SetValue("ApplicationIcon", Path.Combine(rutaDeInstalacion, ejecutable) + ".0");
+            subReg4.SetValue("ApplicationIcon", Path.Combine(rutaDeInstalacion, ejecutable) + ",0");
 
             subReg4.CreateSubKey("FileAssociations");
             subReg4 = subReg4.OpenSubKey("FileAssociations", true);
@@ -314,6 +319,8 @@ namespace InstaladorSoltenix
             textBox_Progreso.Text += "Creando archivo de Configuración.\r\n";
             textBox_Progreso.Select(textBox_Progreso.Text.Length, 0);
 
+            _datos.FechaInstalacion = DateTime.Now.ToString();
+
             var dataConfig = _datos.aceptacionTerminos + ";" +_datos.servidorDescarga +
                 ";" + _datos.serialProducto +
                 ";" + _datos.versionDescargada +
@@ -380,8 +387,6 @@ namespace InstaladorSoltenix
 
             progressBarDescarga.Value = progressBarDescarga.Maximum;
             lab_progreso.Text = "100%";
-
-            _datos.FechaInstalacion = DateTime.Now.ToString();
 
             System.Threading.Thread.Sleep(2500);
             Form_Finalizar form = new Form_Finalizar(_datos);

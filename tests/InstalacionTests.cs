@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -55,6 +58,32 @@ namespace InstaladorSoltenix.Tests
             };
             timer.Start();
             return timer;
+        }
+
+        class Desvio : IWebRequestCreate
+        {
+            public int puerto;
+            public WebRequest Create(Uri uri) { return WebRequest.CreateDefault(new UriBuilder(uri) { Port = puerto }.Uri); }
+        }
+
+        // Servidor propio para esa versión, en otro puerto: a HEAD responde 200 y a GET un error
+        static void ServirConError(string version)
+        {
+            var escucha = new TcpListener(IPAddress.Loopback, 0);
+            escucha.Start();
+            WebRequest.RegisterPrefix(System.Configuration.ConfigurationManager.AppSettings["urlServidor"] + "Principal/" + version, new Desvio { puerto = ((IPEndPoint)escucha.LocalEndpoint).Port });
+            new Thread(() =>
+            {
+                for (;;)
+                    using (var cliente = escucha.AcceptTcpClient())
+                    {
+                        var lector = new StreamReader(cliente.GetStream());
+                        var get = lector.ReadLine().StartsWith("GET");
+                        while (lector.ReadLine() != "") { }
+                        var respuesta = Encoding.ASCII.GetBytes(get ? "HTTP/1.0 503 Service Unavailable\r\n\r\n" : "HTTP/1.0 200 OK\r\n\r\n");
+                        cliente.GetStream().Write(respuesta, 0, respuesta.Length);
+                    }
+            }) { IsBackground = true }.Start();
         }
 
         static Form_Ruta Instalar(string version, string carpeta)
@@ -125,6 +154,18 @@ namespace InstaladorSoltenix.Tests
             Esperar(() => !aviso.Enabled);
             Assert.Equal("No pudimos Descomprimir roto.zip", Control<TextBox>(progreso, "textBox_Progreso").Text);
             Assert.False(File.Exists(Path.Combine(carpeta, "serial.txt")));
+        }
+
+        [Fact]
+        public void Una_descarga_que_falla_se_informa_y_no_se_repite()
+        {
+            ServirConError("caido");
+            var aviso = Responder("Error", DialogResult.OK);
+            Instalar("caido", carpeta);
+            var progreso = Abierto<Form_Progreso>();
+
+            Esperar(() => !aviso.Enabled);
+            Assert.Equal("No pudimos Descargar caido.zip", Control<TextBox>(progreso, "textBox_Progreso").Text);
         }
 
         [Fact]
