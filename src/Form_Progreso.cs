@@ -176,14 +176,14 @@ namespace InstaladorSoltenix
 
         }
 
-        private void DescomprimiendoZIP(string directorioComprimido, string directorioDestindo)
+        private void DescomprimiendoZIP(string directorioComprimido, string directorioDestino)
         {
             textBox_Progreso.Text += "Descomprimiendo Archivos....\r\n";
             textBox_Progreso.Select(textBox_Progreso.Text.Length, 0);
 
             try
             {
-                ZipFile.ExtractToDirectory(directorioComprimido, directorioDestindo);
+                ZipFile.ExtractToDirectory(directorioComprimido, directorioDestino);
             }
             catch (Exception)
             {
